@@ -22,9 +22,10 @@ class MaxSequenceOfEqualElements
             }
             else
             {
-              if (maxcounter == counter)
+              if (maxcounter >= counter)
               {
                  tempArray = new int[n];  
+                 counter = 0;
               }
 
               if((maxcounter<counter)&&(counter!=0))
